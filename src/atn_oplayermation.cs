@@ -1,0 +1,14 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Unity stores serialized enum fields as integers; inserting or reordering members changes saved
+/// values.
+/// </summary>
+[Serializable]
+public enum atn_oplayermation
+{
+    oddefault,
+    oplayer_in,
+    oplayer_out,
+}

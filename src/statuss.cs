@@ -1,0 +1,17 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Unity stores serialized enum fields as integers; inserting or reordering members changes saved
+/// values.
+/// </summary>
+[Serializable]
+public enum statuss
+{
+    Resume,
+    Pause,
+    Mainmenu,
+    Next,
+    Replay,
+    Next_half
+}
